@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CarPhysics : MonoBehaviour {
+
+	public Animator carDrift;
+}
