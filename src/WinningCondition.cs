@@ -67,11 +67,11 @@ public class WinningCondition : MonoBehaviour {
 		}
 	}
 	
-	IEnumerator LoadCanvasPanelAfter(float value, string name){
-		yield return new WaitForSeconds (value);
+	IEnumerator LoadCanvasPanelAfter(float delay, string carTag){
+		yield return new WaitForSeconds (delay);
 		// Celebration sounds are cleared before the page music starts.
 		SoundManager.instance.UnloadAllSound ();
-		switch (name) {
+		switch (carTag) {
 		case "player":
 			YouWin ();
 			break;
